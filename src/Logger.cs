@@ -54,6 +54,16 @@ namespace Zaltefen
             LogMessage(LogLevel.W, tag, message);
         }
         /// <summary>
+        /// Hands a message to the engine at the native level of the same severity.
+        /// </summary>
+        /// <param name="level">Severity of the message.</param>
+        /// <param name="tag">The tag name for this entry.</param>
+        /// <param name="message">Message for logger.</param>
+        private static void LogMessage(LogLevel level, string tag, string message)
+        {
+            Module1.SQLogMessage((_SQLogLevel)level, tag, message);
+        }
+        /// <summary>
         /// Enables console output.
         /// </summary>
         public static void EnableConsoleOutput()
