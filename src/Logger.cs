@@ -61,7 +61,7 @@ namespace Zaltefen
         /// <param name="message">Message for logger.</param>
         private static void LogMessage(LogLevel level, string tag, string message)
         {
-            Module1.SQLogMessage((_SQLogLevel)level, tag, message);
+            NativeMethods.SQLogMessage((_SQLogLevel)level, tag, message);
         }
         /// <summary>
         /// Enables console output.
@@ -70,14 +70,14 @@ namespace Zaltefen
         {
             // Console and system output are switched on by separate calls, and this class has no
             // call that turns either one off.
-            Module1.SQLogEnableConsoleOutput();
+            NativeMethods.SQLogEnableConsoleOutput();
         }
         /// <summary>
         /// Enables system output.
         /// </summary>
         public static void EnableSystemOutput()
         {
-            Module1.SQLogEnableSystemOutput();
+            NativeMethods.SQLogEnableSystemOutput();
         }
         /// <summary>
         /// Updates the minimum level that the logger will log.
@@ -120,7 +120,7 @@ namespace Zaltefen
                     }
             }
             // Only the mapped native level reaches the engine, never the LogLevel value itself.
-            Module1.SQLogUpdateLevel(levelIs);
+            NativeMethods.SQLogUpdateLevel(levelIs);
         }
         /// <summary>
         /// Starts the logger with the given minimum level.
@@ -158,7 +158,7 @@ namespace Zaltefen
                         break;
                     }
             }
-            Module1.SQLogStart(levelIs);
+            NativeMethods.SQLogStart(levelIs);
         }
     }
 }

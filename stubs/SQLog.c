@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native SQLog logging engine, which can't be had here.
- * It exports only what src/Module1.cs declares: it keeps a minimum level and
+ * It exports only what src/NativeMethods.cs declares: it keeps a minimum level and
  * writes each message at or above it to the outputs switched on, the console
  * as "<letter>/<tag>: <message>" on stdout and the system log through syslog(3).
  */

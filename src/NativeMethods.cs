@@ -17,7 +17,7 @@ namespace Zaltefen
     /// <summary>
     /// Calls into the native SQLog engine.
     /// </summary>
-    internal static class Module1
+    internal static class NativeMethods
     {
         [DllImport("SQLog")]
         internal static extern void SQLogStart(_SQLogLevel level);
